@@ -1,13 +1,10 @@
 #region
 
 using System.Threading.Tasks;
-using welviRel.Dependencies;
 using welviRel.Models;
 using welviRel.Pages.Views;
 using welviRel.Services;
 using welviRel.ViewModels;
-using Newtonsoft.Json;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -38,11 +35,9 @@ namespace welviRel.Pages
     {
       base.OnAppearing();
 
-      // On iOS, once metadata is loaded, swipe-open can only be turned off here, never back on,
-      // because the flag is ANDed into the current value.
       if (MetadataService.Loaded)
         if (Device.RuntimePlatform == "iOS")
-          IsGestureEnabled &= !MetadataService.DisableDrawerMenuSlideOut;
+          IsGestureEnabled = !MetadataService.DisableDrawerMenuSlideOut;
     }
 
     public async Task NavigateOnClick(SimpleMenuItem menuItem)

@@ -1,0 +1,6 @@
+namespace welviRel.ViewModels
+{
+  public class BaseViewModel
+  {
+  }
+}

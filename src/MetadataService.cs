@@ -1,0 +1,7 @@
+namespace welviRel.Services
+{
+  public static class MetadataService
+  {
+    public static bool Loaded, DisableDrawerMenuSlideOut;
+  }
+}

@@ -1,0 +1,7 @@
+namespace welviRel.Models
+{
+  public class SimpleMenuItem
+  {
+    public string name, url, icon;
+  }
+}
