@@ -61,9 +61,9 @@ namespace welviRel.Pages
 
     public void LoadMenu()
     {
-      var vListOfStates = MenuViewHelper.GenerateImageList(LoginService.MenuItems);
+      var menuCells = MenuViewHelper.GenerateImageList(LoginService.MenuItems);
 
-      ((MainMenuPage) Master).InitMenu(vListOfStates);
+      ((MainMenuPage) Master).InitMenu(menuCells);
     }
   }
 }
